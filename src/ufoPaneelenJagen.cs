@@ -69,7 +69,7 @@ namespace Übung_Spiel_Paneelen_klicken
 
         private void PanelAnklicken(object sender, MouseEventArgs e)
         {
-            System.Media.SoundPlayer wav = new System.Media.SoundPlayer(@"C:\Users\Spieler\Source\Repos\Übung_Spiel_Paneelen_klicken\beep.wav");
+            System.Media.SoundPlayer wav = new System.Media.SoundPlayer(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "beep.wav"));
             wav.Play();
             Punkte++;
             MausklickX = e.X;
@@ -99,7 +99,7 @@ namespace Übung_Spiel_Paneelen_klicken
 
         private void Ende()
         {
-            System.Media.SoundPlayer wav = new System.Media.SoundPlayer(@"C:\Users\Spieler\Source\Repos\Übung_Spiel_Paneelen_klicken\Ende.wav");
+            System.Media.SoundPlayer wav = new System.Media.SoundPlayer(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ende.wav"));
             wav.Play();
             Panel.Enabled = false;
             Panel.Visible = false;
