@@ -1,5 +1,5 @@
 using System;
-using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -37,6 +37,45 @@ namespace Übung_Spiel_Paneelen_klicken
         {
             typeof(ufoPaneelenJagen).GetMethod("tmrSpielgeschwindigkeit_Tick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Spiel, new object[] { Spielgeschwindigkeit, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Ein Mausklick auf das Panel; ein verborgenes oder gesperrtes Panel nimmt wie unter Windows keinen Klick an.
+        /// </summary>
+        private void PanelKlicken(int X, int Y)
+        {
+            Panel Panel = Steuerelement<Panel>("Panel");
+            if (Panel.Visible && Panel.Enabled)
+            {
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, X, Y, 0) });
+            }
+        }
+
+        /// <summary>
+        /// Führt die Aktion aus, schließt eine dabei gezeigte Meldung mit ihrem OK-Knopf und gibt ihren Text
+        /// zurück (null, wenn keine kam).
+        /// </summary>
+        private string MeldungBei(Action Aktion)
+        {
+            string Meldung = null;
+            using (Timer Schließer = new Timer { Interval = 50 })
+            {
+                Schließer.Tick += (sender, e) =>
+                {
+                    Form Meldungsfenster = Application.OpenForms.Cast<Form>().FirstOrDefault(Fenster => Fenster != Spiel);
+                    if (Meldungsfenster != null)
+                    {
+                        Schließer.Stop();
+                        FieldInfo Text = Meldungsfenster.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Meldung = Text == null ? Meldungsfenster.Text : (string)Text.GetValue(Meldungsfenster);
+                        Meldungsfenster.Controls.OfType<Button>().First().PerformClick();
+                    }
+                };
+                Schließer.Start();
+                Aktion();
+            }
+            return Meldung;
         }
 
         [Fact]
@@ -88,6 +127,59 @@ namespace Übung_Spiel_Paneelen_klicken
             Steuerelement<Button>("cmdEnde").PerformClick();
 
             Assert.True(Spiel.IsDisposed);
+        }
+
+        [Fact]
+        public void TrefferZähltPunkteNachAbstandZurMitteUndNurEinmalJeRunde()
+        {
+            Steuerelement<Button>("cmdStart").PerformClick();
+            Tick();
+            Panel Panel = Steuerelement<Panel>("Panel");
+            int BreiteHalb = Panel.Width / 2;
+
+            // 4 rechts der Mitte: Breite/2 - 4; 3 unter dem oberen Rand: 3.
+            PanelKlicken(BreiteHalb + 4, 3);
+            PanelKlicken(BreiteHalb, Panel.Height / 2);
+
+            Assert.Equal(1, Spiel.Punkte);
+            Assert.Equal(BreiteHalb - 4 + 3, Spiel.Punkte2);
+            Assert.Equal("Treffer: 1 / " + (BreiteHalb - 1), Steuerelement<Label>("lblPunkte").Text);
+        }
+
+        [Fact]
+        public void SpielStoppenZeigtErgebnisNurWährendEinesSpiels()
+        {
+            Button cmdStop = Steuerelement<Button>("cmdStop");
+            Assert.Null(MeldungBei(cmdStop.PerformClick));
+            Assert.True(Steuerelement<Button>("cmdStart").Enabled);
+            Assert.False(Spielgeschwindigkeit.Enabled);
+
+            Steuerelement<Button>("cmdStart").PerformClick();
+            Tick();
+            Panel Panel = Steuerelement<Panel>("Panel");
+            PanelKlicken(Panel.Width / 2, Panel.Height / 2);
+            string Meldung = MeldungBei(cmdStop.PerformClick);
+
+            Assert.Contains("Du hast 1 Treffer erzielt und dabei " + (Panel.Width / 2 + Panel.Height / 2) + " Punkte erzielt!", Meldung);
+            Assert.False(Panel.Visible);
+            Assert.True(Steuerelement<TrackBar>("trcSchwierigkeit").Enabled);
+            Assert.True(Steuerelement<Button>("cmdStart").Enabled);
+            Assert.False(Spielgeschwindigkeit.Enabled);
+        }
+
+        [Fact]
+        public void SpielEndetNachZehnRunden()
+        {
+            Steuerelement<Button>("cmdStart").PerformClick();
+            for (int Runde = 1; Runde <= ufoPaneelenJagen.MaxAnzahlVersuche; Runde++)
+            {
+                Assert.Null(MeldungBei(Tick));
+                Assert.True(Steuerelement<Panel>("Panel").Visible);
+            }
+
+            Assert.Contains("Du hast 0 Treffer erzielt und dabei 0 Punkte erzielt!", MeldungBei(Tick));
+            Assert.False(Steuerelement<Panel>("Panel").Visible);
+            Assert.False(Spielgeschwindigkeit.Enabled);
         }
     }
 }
