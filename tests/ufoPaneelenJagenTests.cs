@@ -78,6 +78,15 @@ namespace Übung_Spiel_Paneelen_klicken
             return Meldung;
         }
 
+        /// <summary>
+        /// SoundPlayer.Play lädt die Datei unter Mono erst auf einem Pool-Thread; fehlt sie, beendet die Ausnahme dort
+        /// den ganzen Testlauf. Das Warten gibt dem Laden die Zeit, die es dafür braucht.
+        /// </summary>
+        private void TonAbwarten()
+        {
+            System.Threading.Thread.Sleep(2000);
+        }
+
         [Fact]
         public void FensterÖffnetOhnePanelUndPunkte()
         {
@@ -140,6 +149,7 @@ namespace Übung_Spiel_Paneelen_klicken
             // 4 rechts der Mitte: Breite/2 - 4; 3 unter dem oberen Rand: 3.
             PanelKlicken(BreiteHalb + 4, 3);
             PanelKlicken(BreiteHalb, Panel.Height / 2);
+            TonAbwarten();
 
             Assert.Equal(1, Spiel.Punkte);
             Assert.Equal(BreiteHalb - 4 + 3, Spiel.Punkte2);
@@ -178,6 +188,7 @@ namespace Übung_Spiel_Paneelen_klicken
             }
 
             Assert.Contains("Du hast 0 Treffer erzielt und dabei 0 Punkte erzielt!", MeldungBei(Tick));
+            TonAbwarten();
             Assert.False(Steuerelement<Panel>("Panel").Visible);
             Assert.False(Spielgeschwindigkeit.Enabled);
         }
