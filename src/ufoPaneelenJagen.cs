@@ -10,7 +10,7 @@ namespace Übung_Spiel_Paneelen_klicken
         public Random r = new Random();
         public int MausklickX, MausklickY;
 
-        public int Punkte = 0, Punkte2 = 0, MinBreite = 20, MinHöhe = 80, MaxBreite = 530, MaxHöhe = 610;
+        public int Treffer = 0, Präzisionspunkte = 0, MinBreite = 20, MinHöhe = 80, MaxBreite = 530, MaxHöhe = 610;
         public int PanelBreiteHalb, PanelHöheHalb;
 
         // Anzahl Versuche
@@ -35,8 +35,8 @@ namespace Übung_Spiel_Paneelen_klicken
         {
             // Counters are reset before the timer is switched on, so no tick sees old scores.
             AnzahlVersuche = 0;
-            Punkte = 0;
-            Punkte2 = 0;
+            Treffer = 0;
+            Präzisionspunkte = 0;
             Buttons_tooglen();
         }
 
@@ -71,15 +71,15 @@ namespace Übung_Spiel_Paneelen_klicken
         {
             System.Media.SoundPlayer wav = new System.Media.SoundPlayer(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "beep.wav"));
             wav.Play();
-            Punkte++;
+            Treffer++;
             MausklickX = e.X;
             // Precision points per axis are half the panel size minus the click's distance from
             // the centre. With the 60x60 panel a centre click scores 30 + 30 = 60, and a click at
             // (10, 30) scores 10 + 30 = 40.
-            Punkte2 = Punkte2 + PanelBreiteHalb - Math.Abs(MausklickX - PanelBreiteHalb);
+            Präzisionspunkte = Präzisionspunkte + PanelBreiteHalb - Math.Abs(MausklickX - PanelBreiteHalb);
             MausklickY = e.Y;
-            Punkte2 = Punkte2 + PanelHöheHalb - Math.Abs(MausklickY - PanelHöheHalb);
-            lblPunkte.Text = "Treffer: " + Punkte.ToString() + " / " + Punkte2.ToString();
+            Präzisionspunkte = Präzisionspunkte + PanelHöheHalb - Math.Abs(MausklickY - PanelHöheHalb);
+            lblPunkte.Text = "Treffer: " + Treffer.ToString() + " / " + Präzisionspunkte.ToString();
             // Disabling the panel allows only one hit per placement until the next tick re-enables
             // it.
             Panel.Enabled = false;
@@ -105,7 +105,7 @@ namespace Übung_Spiel_Paneelen_klicken
             Panel.Visible = false;
             Buttons_tooglen();
             MessageBox.Show("Das Spiel ist beendet\n" +
-                "Du hast " + Punkte.ToString() + " Treffer erzielt und dabei " + Punkte2.ToString() +
+                "Du hast " + Treffer.ToString() + " Treffer erzielt und dabei " + Präzisionspunkte.ToString() +
                 " Punkte erzielt!\n" +
                 "Glückwunsch!!! :)");
         }

@@ -101,14 +101,14 @@ namespace Übung_Spiel_Paneelen_klicken
         public void SpielStartenSetztZählerZurückUndSperrtEinstellungen()
         {
             Spiel.AnzahlVersuche = 4;
-            Spiel.Punkte = 2;
-            Spiel.Punkte2 = 50;
+            Spiel.Treffer = 2;
+            Spiel.Präzisionspunkte = 50;
 
             Steuerelement<Button>("cmdStart").PerformClick();
 
             Assert.Equal(0, Spiel.AnzahlVersuche);
-            Assert.Equal(0, Spiel.Punkte);
-            Assert.Equal(0, Spiel.Punkte2);
+            Assert.Equal(0, Spiel.Treffer);
+            Assert.Equal(0, Spiel.Präzisionspunkte);
             Assert.False(Steuerelement<TrackBar>("trcSchwierigkeit").Enabled);
             Assert.False(Steuerelement<Button>("cmdStart").Enabled);
             Assert.True(Spielgeschwindigkeit.Enabled);
@@ -151,8 +151,8 @@ namespace Übung_Spiel_Paneelen_klicken
             PanelKlicken(BreiteHalb, Panel.Height / 2);
             TonAbwarten();
 
-            Assert.Equal(1, Spiel.Punkte);
-            Assert.Equal(BreiteHalb - 4 + 3, Spiel.Punkte2);
+            Assert.Equal(1, Spiel.Treffer);
+            Assert.Equal(BreiteHalb - 4 + 3, Spiel.Präzisionspunkte);
             Assert.Equal("Treffer: 1 / " + (BreiteHalb - 1), Steuerelement<Label>("lblPunkte").Text);
         }
 
