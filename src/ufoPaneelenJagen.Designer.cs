@@ -176,7 +176,7 @@ namespace Übung_Spiel_Paneelen_klicken
             this.Panel.Size = new System.Drawing.Size(60, 60);
             this.Panel.TabIndex = 8;
             this.Panel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.PanelAnklicken);
-            this.Panel.Move += new System.EventHandler(this.Move);
+            this.Panel.Move += new System.EventHandler(this.Panel_Move);
             // 
             // cmdStop
             // 

@@ -143,7 +143,7 @@ namespace Übung_Spiel_Paneelen_klicken
             Close();
         }
 
-        private void Move(object sender, EventArgs e)
+        private void Panel_Move(object sender, EventArgs e)
         {
         }
     }
